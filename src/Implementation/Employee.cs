@@ -16,9 +16,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework;
-using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Extensions;
 namespace LightSwitchApplication.Implementation
 {
     /// <summary>

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using LightSwitchApplication;
+using Microsoft.LightSwitch.Model;
+
+namespace LightSwitchApplication.Tests
+{
+    /// <summary>Plays the host: gives the application its definition, once per test run.</summary>
+    internal static class TestHost
+    {
+        private static readonly object Gate = new object();
+        private static Application application;
+
+        internal static Application Start()
+        {
+            lock (Gate)
+            {
+                return application ?? (application = new Application(new Definition(), null));
+            }
+        }
+
+        private sealed class Definition : IServiceApplicationDefinition
+        {
+            public IEnumerable<string> Permissions
+            {
+                get { return new[] { LightSwitchApplication.Permissions.SecurityAdministration }; }
+            }
+        }
+    }
+}
