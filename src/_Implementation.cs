@@ -7,7 +7,13 @@
  * links are read and written through the RelationshipManager by relationship name and role.
  * Changing either foreign key column also raises a change for the matching navigation name.
  * Permissions forwards the application's permission list from the LightSwitch security library.
+ * The assembly attributes declare the EDM schema and its three associations, which the navigation
+ * properties of the implementation entities name.
  */
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("LightSwitchApplication", "FK_Orders_Customers", "Customers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::LightSwitchApplication.Implementation.Customer), "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::LightSwitchApplication.Implementation.Order), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("LightSwitchApplication", "FK_Orders_Employees", "Employees", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::LightSwitchApplication.Implementation.Employee), "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::LightSwitchApplication.Implementation.Order), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("LightSwitchApplication", "FK_Employees_Employees", "Employees", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::LightSwitchApplication.Implementation.Employee), "Employees1", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::LightSwitchApplication.Implementation.Employee), true)]
 namespace LightSwitchApplication
 {
 	using System;

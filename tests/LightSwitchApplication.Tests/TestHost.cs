@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using LightSwitchApplication;
+using Xunit;
 using Microsoft.LightSwitch.Model;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace LightSwitchApplication.Tests
 {
