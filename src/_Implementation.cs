@@ -8,7 +8,9 @@
  * Changing either foreign key column also raises a change for the matching navigation name.
  * Permissions forwards the application's permission list from the LightSwitch security library.
  * The assembly attributes declare the EDM schema and its three associations, which the navigation
- * properties of the implementation entities name.
+ * properties of the implementation entities name. NORTHWNDEntitiesDataService is the data service's
+ * own side, exported with MEF for the host: the object context, new implementation entities and the
+ * queries by key.
  */
 [assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
 [assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("LightSwitchApplication", "FK_Orders_Customers", "Customers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::LightSwitchApplication.Implementation.Customer), "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::LightSwitchApplication.Implementation.Order), true)]
@@ -588,6 +590,98 @@ namespace LightSwitchApplication
 
 		}
 	}
+	#endregion
+
+	#region Data Service Implementation
+
+	namespace Implementation
+	{
+
+		/// <summary>
+		/// The NORTHWNDEntitiesData data service's own side, which the host finds by its export: the
+		/// object context, a new implementation entity for each entity type, and the queries by key.
+		/// </summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
+		[Export("NORTHWNDEntitiesData", typeof(global::Microsoft.LightSwitch.Internal.IDataServiceImplementation))]
+		[PartCreationPolicy(CreationPolicy.NonShared)]
+		public class NORTHWNDEntitiesDataService : global::Microsoft.LightSwitch.Internal.IDataServiceImplementation
+		{
+			private global::LightSwitchApplication.Implementation.NORTHWNDEntitiesData _DataContext;
+
+			/// <summary>
+			/// Made on first use from the NORTHWNDEntitiesData connection string, with lazy loading on
+			/// so that navigation properties read their linked rows.
+			/// </summary>
+			public global::LightSwitchApplication.Implementation.NORTHWNDEntitiesData DataContext
+			{
+				get
+				{
+					if ((this._DataContext == null))
+					{
+						this._DataContext = new global::LightSwitchApplication.Implementation.NORTHWNDEntitiesData();
+						this._DataContext.ContextOptions.LazyLoadingEnabled = true;
+					}
+					return this._DataContext;
+				}
+			}
+
+			global::System.Data.Objects.ObjectContext global::Microsoft.LightSwitch.Internal.IDataServiceImplementation.ObjectContext
+			{
+				get
+				{
+					return this.DataContext;
+				}
+			}
+
+			public global::Microsoft.LightSwitch.Internal.IEntityImplementation CreateEntityImplementation<T>() where T : class
+			{
+				if ((typeof(T) == typeof(global::LightSwitchApplication.Customer)))
+				{
+					return new global::LightSwitchApplication.Implementation.Customer();
+				}
+				if ((typeof(T) == typeof(global::LightSwitchApplication.Employee)))
+				{
+					return new global::LightSwitchApplication.Implementation.Employee();
+				}
+				if ((typeof(T) == typeof(global::LightSwitchApplication.Order)))
+				{
+					return new global::LightSwitchApplication.Implementation.Order();
+				}
+				return null;
+			}
+
+			public global::LightSwitchApplication.Implementation.Customer Customers_Single(string CustomerID)
+			{
+				return this.DataContext.Customers.Single(e => e.CustomerID == CustomerID);
+			}
+
+			public global::LightSwitchApplication.Implementation.Customer Customers_SingleOrDefault(string CustomerID)
+			{
+				return this.DataContext.Customers.SingleOrDefault(e => e.CustomerID == CustomerID);
+			}
+
+			public global::LightSwitchApplication.Implementation.Employee Employees_Single(global::System.Nullable<int> EmployeeID)
+			{
+				return this.DataContext.Employees.Single(e => e.EmployeeID == EmployeeID);
+			}
+
+			public global::LightSwitchApplication.Implementation.Employee Employees_SingleOrDefault(global::System.Nullable<int> EmployeeID)
+			{
+				return this.DataContext.Employees.SingleOrDefault(e => e.EmployeeID == EmployeeID);
+			}
+
+			public global::LightSwitchApplication.Implementation.Order Orders_Single(global::System.Nullable<int> OrderID)
+			{
+				return this.DataContext.Orders.Single(e => e.OrderID == OrderID);
+			}
+
+			public global::LightSwitchApplication.Implementation.Order Orders_SingleOrDefault(global::System.Nullable<int> OrderID)
+			{
+				return this.DataContext.Orders.SingleOrDefault(e => e.OrderID == OrderID);
+			}
+		}
+	}
+
 	#endregion
 
 	#region Global/Shell element

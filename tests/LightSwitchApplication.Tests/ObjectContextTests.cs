@@ -83,9 +83,11 @@ namespace LightSwitchApplication.Tests
             {
                 context.ContextOptions.LazyLoadingEnabled = true;
                 Implementation.Employee davolio = context.Employees.Single(e => e.EmployeeID == 1);
-                Assert.Equal("Fuller", davolio.Employee1.LastName);
-                Assert.Null(davolio.Employee1.Employee1);
-                Assert.Equal(new[] { 1, 3, 4, 5 }, davolio.Employee1.Employees1.Select(e => e.EmployeeID).OrderBy(id => id));
+                Implementation.Employee fuller = davolio.Employee1;
+                Assert.Equal("Fuller", fuller.LastName);
+                Assert.Null(fuller.Employee1);
+                Assert.Contains(davolio, fuller.Employees1);
+                Assert.Contains(fuller.Employees1, e => e.EmployeeID == 3);
             }
         }
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using LightSwitchApplication;
 using Xunit;
 using Microsoft.LightSwitch.Model;
+using NorthwindStore;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -19,6 +20,14 @@ namespace LightSwitchApplication.Tests
             {
                 return application ?? (application = new Application(new Definition(), null));
             }
+        }
+
+        /// <summary>The data service of a new workspace, as the start reaches it.</summary>
+        internal static NORTHWNDEntitiesData Data()
+        {
+            Start();
+            NorthwindDatabase.Start();
+            return ServerApplicationContext.CreateContext().DataWorkspace.NORTHWNDEntitiesData;
         }
 
         private sealed class Definition : IServiceApplicationDefinition
