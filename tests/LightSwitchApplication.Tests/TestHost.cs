@@ -1,14 +1,11 @@
-using System.Collections.Generic;
-using LightSwitchApplication;
+using NorthwindHost;
 using Xunit;
-using Microsoft.LightSwitch.Model;
-using NorthwindStore;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace LightSwitchApplication.Tests
 {
-    /// <summary>Plays the host: gives the application its definition, once per test run.</summary>
+    /// <summary>Starts the store and the application as the host does, once per test run.</summary>
     internal static class TestHost
     {
         private static readonly object Gate = new object();
@@ -18,24 +15,15 @@ namespace LightSwitchApplication.Tests
         {
             lock (Gate)
             {
-                return application ?? (application = new Application(new Definition(), null));
+                return application ?? (application = Program.Start());
             }
         }
 
-        /// <summary>The data service of a new workspace, as the start reaches it.</summary>
+        /// <summary>The data service of a new workspace, as the host reaches it.</summary>
         internal static NORTHWNDEntitiesData Data()
         {
             Start();
-            NorthwindDatabase.Start();
             return ServerApplicationContext.CreateContext().DataWorkspace.NORTHWNDEntitiesData;
-        }
-
-        private sealed class Definition : IServiceApplicationDefinition
-        {
-            public IEnumerable<string> Permissions
-            {
-                get { return new[] { LightSwitchApplication.Permissions.SecurityAdministration }; }
-            }
         }
     }
 }
