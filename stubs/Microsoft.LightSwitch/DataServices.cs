@@ -22,26 +22,6 @@ namespace Microsoft.LightSwitch
     {
         DataServiceDetails Details { get; }
     }
-
-    internal sealed class DataServiceQueryable<T> : IDataServiceQueryable<T>
-    {
-        private readonly IEnumerable<T> query;
-
-        internal DataServiceQueryable(IEnumerable<T> query)
-        {
-            this.query = query;
-        }
-
-        public IEnumerator<T> GetEnumerator()
-        {
-            return this.query.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
-        }
-    }
 }
 
 namespace Microsoft.LightSwitch.Internal

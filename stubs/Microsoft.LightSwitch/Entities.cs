@@ -48,8 +48,8 @@ namespace Microsoft.LightSwitch.Internal
 
 namespace Microsoft.LightSwitch.Framework
 {
-    /// <summary>The entities linked to one entity, read anew on each enumeration.</summary>
-    public sealed class EntityCollection<T> : IEnumerable<T>
+    /// <summary>The entities linked to one entity, or a store query for them, read anew on each enumeration.</summary>
+    public sealed class EntityCollection<T> : IDataServiceQueryable<T>
     {
         private readonly IEnumerable<T> entities;
 
@@ -204,7 +204,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             System.Data.Objects.DataClasses.IRelatedEnd end = (System.Data.Objects.DataClasses.IRelatedEnd)entry.GetEntityCollection(entity.Details);
             EntitySet<T> set = entity.Details.GetEntitySet<T>();
-            return new DataServiceQueryable<T>(end.CreateSourceQuery().Cast<IEntityImplementation>().Select(set.Wrap));
+            return new EntityCollection<T>(end.CreateSourceQuery().Cast<IEntityImplementation>().Select(set.Wrap));
         }
 
         public TRelated GetImplementationValue<TRelated, TRelatedDetails>(EntityReferenceProperty<TEntity, TDetails, TRelated>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TRelated>.Data data)
