@@ -124,13 +124,13 @@ namespace NorthwindHost
 
         private void Edit(object entity, List<KeyValuePair<PropertyInfo, object>> values)
         {
-            foreach (KeyValuePair<PropertyInfo, object> value in values)
-            {
-                value.Key.SetValue(entity, value.Value, null);
-            }
             if (!this.pending.Contains(entity))
             {
                 this.pending.Add(entity);
+            }
+            foreach (KeyValuePair<PropertyInfo, object> value in values)
+            {
+                value.Key.SetValue(entity, value.Value, null);
             }
             this.Print(entity, "");
         }

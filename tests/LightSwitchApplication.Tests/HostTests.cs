@@ -22,6 +22,7 @@ namespace LightSwitchApplication.Tests
                 "set Orders_Single 10308 ShipVia=2",
                 "Shippers",
                 "set Orders_Single 10308 Freight=lots",
+                "set Customers_Single AROUT City=Oslo CustomerID=QQQQQ",
                 "save",
                 "Customers_Single ANATR Orders")), output);
 
@@ -33,9 +34,11 @@ namespace LightSwitchApplication.Tests
             Assert.StartsWith("Order OrderID=10308; OrderDate=1996-09-18; RequiredDate=1996-10-16; ShippedDate=1996-09-24; ShipVia=2; Freight=1.61; ", lines[4]);
             Assert.Equal("error: Shippers: unknown request", lines[5]);
             Assert.StartsWith("error: set Orders_Single 10308 Freight=lots: ", lines[6]);
-            string orderID = Regex.Match(lines[7], "^saved Order OrderID=(\\d+); Freight=7.25; ShipCity=San Lorenzo$").Groups[1].Value;
-            Assert.StartsWith("saved Order OrderID=10308; ", lines[8]);
-            Assert.Contains("Order OrderID=" + orderID + "; Freight=7.25; ShipCity=San Lorenzo", lines.Skip(9));
+            Assert.StartsWith("error: set Customers_Single AROUT City=Oslo CustomerID=QQQQQ: ", lines[7]);
+            string orderID = Regex.Match(lines[8], "^saved Order OrderID=(\\d+); Freight=7.25; ShipCity=San Lorenzo$").Groups[1].Value;
+            Assert.StartsWith("saved Order OrderID=10308; ", lines[9]);
+            Assert.Matches("^saved Customer CustomerID=AROUT; .*; City=Oslo; ", lines[10]);
+            Assert.Contains("Order OrderID=" + orderID + "; Freight=7.25; ShipCity=San Lorenzo", lines.Skip(11));
         }
     }
 }
