@@ -317,8 +317,7 @@ namespace LightSwitchApplication
             
             private static bool __Customer_AllowSaveWithErrors(LightSwitchApplication.Customer e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -548,8 +547,7 @@ namespace LightSwitchApplication
                 
                 private static bool _CustomerID_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _CustomerID_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -577,8 +575,7 @@ namespace LightSwitchApplication
                 
                 private static bool _CompanyName_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _CompanyName_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -606,8 +603,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ContactName_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ContactName_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -635,8 +631,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ContactTitle_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ContactTitle_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -664,8 +659,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Address_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Address_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -693,8 +687,7 @@ namespace LightSwitchApplication
                 
                 private static bool _City_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _City_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -722,8 +715,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Region_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Region_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -751,8 +743,7 @@ namespace LightSwitchApplication
                 
                 private static bool _PostalCode_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _PostalCode_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -780,8 +771,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Country_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Country_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -809,8 +799,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Phone_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Phone_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -838,8 +827,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Fax_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Fax_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

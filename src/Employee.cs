@@ -99,8 +99,7 @@ namespace LightSwitchApplication
 
             private static bool __Employee_AllowSaveWithErrors(Employee e)
             {
-                bool flag = false;
-                return flag;
+                return false;
             }
             public DetailsClass()
             {
@@ -239,136 +238,119 @@ namespace LightSwitchApplication
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Entry EmployeeID = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Entry("EmployeeID", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._EmployeeID_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, int>) (d => d.ImplementationEntity.EmployeeID), (Action<global::LightSwitchApplication.Employee.DetailsClass, int>) null, (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry LastName = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("LastName", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._LastName_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.LastName), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.LastName = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry FirstName = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("FirstName", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._FirstName_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.FirstName), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.FirstName = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Title = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Title", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Title_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Title), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Title = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry TitleOfCourtesy = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("TitleOfCourtesy", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._TitleOfCourtesy_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.TitleOfCourtesy), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.TitleOfCourtesy = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry BirthDate = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry("BirthDate", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._BirthDate_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) (d => d.ImplementationEntity.BirthDate), (Action<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) ((d, v) => d.ImplementationEntity.BirthDate = BusinessDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>.ClearDateTimeKind(v)), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry HireDate = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry("HireDate", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._HireDate_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) (d => d.ImplementationEntity.HireDate), (Action<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) ((d, v) => d.ImplementationEntity.HireDate = BusinessDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>.ClearDateTimeKind(v)), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Address = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Address", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Address_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Address), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Address = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry City = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("City", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._City_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.City), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.City = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Region = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Region", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Region_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Region), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Region = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry PostalCode = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("PostalCode", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._PostalCode_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.PostalCode), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.PostalCode = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Country = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Country", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Country_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Country), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Country = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry HomePhone = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("HomePhone", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._HomePhone_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.HomePhone), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.HomePhone = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Extension = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Extension", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Extension_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Extension), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Extension = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Entry Photo = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Entry("Photo", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Photo_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, byte[]>) (d => d.ImplementationEntity.Photo), (Action<global::LightSwitchApplication.Employee.DetailsClass, byte[]>) ((d, v) => d.ImplementationEntity.Photo = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Notes = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Notes", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Notes_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Notes), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Notes = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry PhotoPath = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("PhotoPath", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._PhotoPath_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
                 {
                 }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.PhotoPath), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.PhotoPath = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
@@ -481,8 +463,7 @@ namespace LightSwitchApplication
 
                 private static bool _Employee1_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
 
                 private static void _Employee1_Validate(global::LightSwitchApplication.Employee e, EntityValidationResultsBuilder r)

@@ -273,8 +273,7 @@ namespace LightSwitchApplication
             
             private static bool __Order_AllowSaveWithErrors(Order e)
             {
-                bool flag = false;
-                return flag;
+                return false;
             }
             
             public DetailsClass()
@@ -436,8 +435,7 @@ namespace LightSwitchApplication
                 
                 private static bool _OrderID_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _OrderID_Validate(Order e, EntityValidationResultsBuilder r)
@@ -462,8 +460,7 @@ namespace LightSwitchApplication
                 
                 private static bool _OrderDate_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _OrderDate_Validate(Order e, EntityValidationResultsBuilder r)
@@ -493,8 +490,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RequiredDate_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _RequiredDate_Validate(Order e, EntityValidationResultsBuilder r)
@@ -524,8 +520,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShippedDate_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShippedDate_Validate(Order e, EntityValidationResultsBuilder r)
@@ -555,8 +550,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipVia_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShipVia_Validate(Order e, EntityValidationResultsBuilder r)
@@ -586,8 +580,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Freight_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _Freight_Validate(Order e, EntityValidationResultsBuilder r)
@@ -617,8 +610,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipName_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShipName_Validate(Order e, EntityValidationResultsBuilder r)
@@ -648,8 +640,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipAddress_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShipAddress_Validate(Order e, EntityValidationResultsBuilder r)
@@ -679,8 +670,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipCity_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShipCity_Validate(Order e, EntityValidationResultsBuilder r)
@@ -710,8 +700,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipRegion_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShipRegion_Validate(Order e, EntityValidationResultsBuilder r)
@@ -741,8 +730,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipPostalCode_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShipPostalCode_Validate(Order e, EntityValidationResultsBuilder r)
@@ -772,8 +760,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ShipCountry_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _ShipCountry_Validate(Order e, EntityValidationResultsBuilder r)
@@ -803,8 +790,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Customer_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _Customer_Validate(Order e, EntityValidationResultsBuilder r)
@@ -844,8 +830,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Employee_ComputeIsReadOnly(Order e)
                 {
-                    bool flag = false;
-                    return flag;
+                    return false;
                 }
                 
                 private static void _Employee_Validate(Order e, EntityValidationResultsBuilder r)
