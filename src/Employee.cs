@@ -22,7 +22,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
         public Employee()
-            : this((EntitySet<global::LightSwitchApplication.Employee>) null)
+            : this(null)
         {
         }
 
@@ -131,102 +131,102 @@ namespace LightSwitchApplication
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int> EmployeeID
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.EmployeeID) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.EmployeeID) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> LastName
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.LastName) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.LastName) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> FirstName
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.FirstName) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.FirstName) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> Title
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Title) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Title) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> TitleOfCourtesy
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.TitleOfCourtesy) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.TitleOfCourtesy) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>> BirthDate
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.BirthDate) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.BirthDate) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>> HireDate
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.HireDate) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.HireDate) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> Address
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Address) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Address) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> City
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.City) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.City) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> Region
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Region) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Region) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> PostalCode
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.PostalCode) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.PostalCode) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> Country
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Country) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Country) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> HomePhone
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.HomePhone) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.HomePhone) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> Extension
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Extension) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Extension) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]> Photo
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Photo) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Photo) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> Notes
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Notes) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Notes) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string> PhotoPath
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.PhotoPath) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.PhotoPath) as EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>; }
                 }
 
                 public EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee> Employees1
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employees1) as EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employees1) as EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>; }
                 }
 
                 public EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee> Employee1
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employee1) as EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employee1) as EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>; }
                 }
 
                 public EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order> Orders
                 {
-                    get { return this.GetItem((DetailsSetEntry<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Orders) as EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>; }
+                    get { return this.GetItem(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Orders) as EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>; }
                 }
             }
 
@@ -236,130 +236,130 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Entry EmployeeID = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Entry("EmployeeID", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._EmployeeID_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Entry EmployeeID = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Entry("EmployeeID", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._EmployeeID_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, int>) (d => d.ImplementationEntity.EmployeeID), (Action<global::LightSwitchApplication.Employee.DetailsClass, int>) null, (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.EmployeeID, null, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry LastName = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("LastName", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._LastName_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry LastName = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("LastName", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._LastName_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.LastName), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.LastName = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.LastName, (d, v) => d.ImplementationEntity.LastName = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry FirstName = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("FirstName", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._FirstName_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry FirstName = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("FirstName", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._FirstName_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.FirstName), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.FirstName = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.FirstName, (d, v) => d.ImplementationEntity.FirstName = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Title = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Title", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Title_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Title = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Title", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Title_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Title), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Title = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.Title, (d, v) => d.ImplementationEntity.Title = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry TitleOfCourtesy = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("TitleOfCourtesy", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._TitleOfCourtesy_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry TitleOfCourtesy = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("TitleOfCourtesy", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._TitleOfCourtesy_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.TitleOfCourtesy), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.TitleOfCourtesy = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.TitleOfCourtesy, (d, v) => d.ImplementationEntity.TitleOfCourtesy = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry BirthDate = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry("BirthDate", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._BirthDate_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry BirthDate = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry("BirthDate", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._BirthDate_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) (d => d.ImplementationEntity.BirthDate), (Action<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) ((d, v) => d.ImplementationEntity.BirthDate = BusinessDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>.ClearDateTimeKind(v)), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.BirthDate, (d, v) => d.ImplementationEntity.BirthDate = BusinessDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>.ClearDateTimeKind(v), e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry HireDate = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry("HireDate", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._HireDate_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry HireDate = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Entry("HireDate", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._HireDate_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) (d => d.ImplementationEntity.HireDate), (Action<global::LightSwitchApplication.Employee.DetailsClass, Nullable<DateTime>>) ((d, v) => d.ImplementationEntity.HireDate = BusinessDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>.ClearDateTimeKind(v)), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.HireDate, (d, v) => d.ImplementationEntity.HireDate = BusinessDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>.ClearDateTimeKind(v), e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Address = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Address", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Address_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Address = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Address", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Address_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Address), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Address = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.Address, (d, v) => d.ImplementationEntity.Address = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry City = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("City", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._City_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry City = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("City", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._City_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.City), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.City = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.City, (d, v) => d.ImplementationEntity.City = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Region = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Region", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Region_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Region = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Region", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Region_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Region), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Region = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.Region, (d, v) => d.ImplementationEntity.Region = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry PostalCode = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("PostalCode", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._PostalCode_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry PostalCode = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("PostalCode", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._PostalCode_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.PostalCode), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.PostalCode = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.PostalCode, (d, v) => d.ImplementationEntity.PostalCode = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Country = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Country", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Country_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Country = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Country", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Country_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Country), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Country = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.Country, (d, v) => d.ImplementationEntity.Country = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry HomePhone = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("HomePhone", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._HomePhone_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry HomePhone = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("HomePhone", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._HomePhone_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.HomePhone), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.HomePhone = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.HomePhone, (d, v) => d.ImplementationEntity.HomePhone = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Extension = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Extension", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Extension_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Extension = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Extension", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Extension_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Extension), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Extension = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.Extension, (d, v) => d.ImplementationEntity.Extension = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Entry Photo = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Entry("Photo", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Photo_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Entry Photo = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Entry("Photo", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, byte[]>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Photo_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, byte[]>) (d => d.ImplementationEntity.Photo), (Action<global::LightSwitchApplication.Employee.DetailsClass, byte[]>) ((d, v) => d.ImplementationEntity.Photo = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.Photo, (d, v) => d.ImplementationEntity.Photo = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Notes = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Notes", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Notes_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
-                {
-                    return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
-                {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.Notes), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.Notes = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
-                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry PhotoPath = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("PhotoPath", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._PhotoPath_Stub), (Func<global::LightSwitchApplication.Employee, bool>) (e =>
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry Notes = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("Notes", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Notes_Stub), e =>
                 {
                     return false;
-                }), (Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>) ((e, r) =>
+                }, (e, r) =>
                 {
-                }), (Func<global::LightSwitchApplication.Employee.DetailsClass, string>) (d => d.ImplementationEntity.PhotoPath), (Action<global::LightSwitchApplication.Employee.DetailsClass, string>) ((d, v) => d.ImplementationEntity.PhotoPath = v), (Action<global::LightSwitchApplication.Employee>) (e => {}));
+                }, d => d.ImplementationEntity.Notes, (d, v) => d.ImplementationEntity.Notes = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry Employees1 = new EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry("Employees1", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employees1_Stub), (Func<global::LightSwitchApplication.Employee.DetailsClass, IEnumerable<global::LightSwitchApplication.Employee>>) (d => d.GetReferencedEntities<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employees1, ref d._Employees1)), (Func<global::LightSwitchApplication.Employee.DetailsClass, IEnumerable>) (d => d.ImplementationEntity.Employees1));
+                public static readonly EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry PhotoPath = new EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Entry("PhotoPath", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, string>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._PhotoPath_Stub), e =>
+                {
+                    return false;
+                }, (e, r) =>
+                {
+                }, d => d.ImplementationEntity.PhotoPath, (d, v) => d.ImplementationEntity.PhotoPath = v, e => {});
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry Employee1 = new EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry("Employee1", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_Stub), new Func<global::LightSwitchApplication.Employee, bool>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_ComputeIsReadOnly), new Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_Validate), new Func<global::LightSwitchApplication.Employee.DetailsClass, IEntityImplementation>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_GetCoreImplementationValue), (Func<global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>) (d => d.GetImplementationValue<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employee1, ref d._Employee1)), (Action<global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>) ((d, v) => d.SetImplementationValue<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employee1, ref d._Employee1, (Action<global::LightSwitchApplication.Employee.DetailsClass.IImplementation, IEntityImplementation>) ((i, ev) => i.Employee1 = ev), (EntityObject<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) v)), new Action<global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_Refresh), new Action<global::LightSwitchApplication.Employee>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_OnValueChanged));
+                public static readonly EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry Employees1 = new EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry("Employees1", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employees1_Stub), d => d.GetReferencedEntities<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employees1, ref d._Employees1), d => d.ImplementationEntity.Employees1);
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>.Entry Orders = new EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>.Entry("Orders", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Orders_Stub), (Func<global::LightSwitchApplication.Employee.DetailsClass, IEnumerable<global::LightSwitchApplication.Order>>) (d => d.GetReferencedEntities<global::LightSwitchApplication.Order, global::LightSwitchApplication.Order.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Orders, ref d._Orders)), (Func<global::LightSwitchApplication.Employee.DetailsClass, IEnumerable>) (d => d.ImplementationEntity.Orders));
+                public static readonly EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry Employee1 = new EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Entry("Employee1", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityReferenceProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Employee>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_Stub), new Func<global::LightSwitchApplication.Employee, bool>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_ComputeIsReadOnly), new Action<global::LightSwitchApplication.Employee, EntityValidationResultsBuilder>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_Validate), new Func<global::LightSwitchApplication.Employee.DetailsClass, IEntityImplementation>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_GetCoreImplementationValue), d => d.GetImplementationValue<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employee1, ref d._Employee1), (d, v) => d.SetImplementationValue<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employee1, ref d._Employee1, (i, ev) => i.Employee1 = ev, v), new Action<global::LightSwitchApplication.Employee.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_Refresh), new Action<global::LightSwitchApplication.Employee>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Employee1_OnValueChanged));
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                public static readonly EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>.Entry Orders = new EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>.Entry("Orders", new DetailsStub<global::LightSwitchApplication.Employee.DetailsClass, EntityCollectionProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, global::LightSwitchApplication.Order>.Data>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties._Orders_Stub), d => d.GetReferencedEntities<global::LightSwitchApplication.Order, global::LightSwitchApplication.Order.DetailsClass>(global::LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Orders, ref d._Orders), d => d.ImplementationEntity.Orders);
 
                 private static void _EmployeeID_Stub(DetailsCallback<global::LightSwitchApplication.Employee.DetailsClass, EntityStorageProperty<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass, int>.Data> c, global::LightSwitchApplication.Employee.DetailsClass d, object sf)
                 {
