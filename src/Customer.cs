@@ -39,7 +39,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Customer>)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<Customer>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Customer>>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Customer, Customer.DetailsClass>)(this.Details)).EntitySet)).Details)).DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<Customer>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Customer>>)(this.Details.EntitySet)).Details.DataService.Details.DataWorkspace));
             }
         }
         
