@@ -105,17 +105,17 @@ namespace LightSwitchApplication
             {
             }
 
-            public EntityCommandSet<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass> Commands
+            public new EntityCommandSet<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass> Commands
             {
                 get { return base.Commands; }
             }
 
-            public EntityMethodSet<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass> Methods
+            public new EntityMethodSet<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass> Methods
             {
                 get { return base.Methods; }
             }
 
-            public global::LightSwitchApplication.Employee.DetailsClass.PropertySet Properties
+            public new global::LightSwitchApplication.Employee.DetailsClass.PropertySet Properties
             {
                 get { return base.Properties; }
             }
@@ -515,7 +515,7 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
         private DataWorkspace DataWorkspace
         {
-            get { return (DataWorkspace) ((ObjectWithDetails<EntitySet<global::LightSwitchApplication.Employee>, EntitySetDetails<global::LightSwitchApplication.Employee>>) ((EntityDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>) this.Details).EntitySet).Details.DataService.Details.DataWorkspace; }
+            get { return (DataWorkspace) ((ObjectWithDetails<EntitySet<global::LightSwitchApplication.Employee>, EntitySetDetails<global::LightSwitchApplication.Employee>>) this.Details.EntitySet).Details.DataService.Details.DataWorkspace; }
         }
 
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
