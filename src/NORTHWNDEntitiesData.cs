@@ -53,7 +53,7 @@ namespace LightSwitchApplication
             /// <summary>
             /// Represents the MethodSet used by this type.
             /// </summary>
-            public NORTHWNDEntitiesData.DetailsClass.MethodSet Methods
+            public new NORTHWNDEntitiesData.DetailsClass.MethodSet Methods
             {
                 get
                 {
@@ -64,7 +64,7 @@ namespace LightSwitchApplication
             /// <summary>
             /// Represents the PropertySet used by this type.
             /// </summary>
-            public NORTHWNDEntitiesData.DetailsClass.PropertySet Properties
+            public new NORTHWNDEntitiesData.DetailsClass.PropertySet Properties
             {
                 get
                 {
