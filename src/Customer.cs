@@ -556,12 +556,12 @@ namespace LightSwitchApplication
                 
                 private static string _CustomerID_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).CustomerID;
+                    return d.ImplementationEntity.CustomerID;
                 }
                 
                 private static void _CustomerID_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).CustomerID = v;
+                    d.ImplementationEntity.CustomerID = v;
                 }
                 
                 private static void _CustomerID_OnValueChanged(LightSwitchApplication.Customer e)
@@ -584,12 +584,12 @@ namespace LightSwitchApplication
                 
                 private static string _CompanyName_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).CompanyName;
+                    return d.ImplementationEntity.CompanyName;
                 }
                 
                 private static void _CompanyName_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).CompanyName = v;
+                    d.ImplementationEntity.CompanyName = v;
                 }
                 
                 private static void _CompanyName_OnValueChanged(LightSwitchApplication.Customer e)
@@ -612,12 +612,12 @@ namespace LightSwitchApplication
                 
                 private static string _ContactName_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).ContactName;
+                    return d.ImplementationEntity.ContactName;
                 }
                 
                 private static void _ContactName_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).ContactName = v;
+                    d.ImplementationEntity.ContactName = v;
                 }
                 
                 private static void _ContactName_OnValueChanged(LightSwitchApplication.Customer e)
@@ -640,12 +640,12 @@ namespace LightSwitchApplication
                 
                 private static string _ContactTitle_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).ContactTitle;
+                    return d.ImplementationEntity.ContactTitle;
                 }
                 
                 private static void _ContactTitle_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).ContactTitle = v;
+                    d.ImplementationEntity.ContactTitle = v;
                 }
                 
                 private static void _ContactTitle_OnValueChanged(LightSwitchApplication.Customer e)
@@ -668,12 +668,12 @@ namespace LightSwitchApplication
                 
                 private static string _Address_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Address;
+                    return d.ImplementationEntity.Address;
                 }
                 
                 private static void _Address_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Address = v;
+                    d.ImplementationEntity.Address = v;
                 }
                 
                 private static void _Address_OnValueChanged(LightSwitchApplication.Customer e)
@@ -696,12 +696,12 @@ namespace LightSwitchApplication
                 
                 private static string _City_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).City;
+                    return d.ImplementationEntity.City;
                 }
                 
                 private static void _City_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).City = v;
+                    d.ImplementationEntity.City = v;
                 }
                 
                 private static void _City_OnValueChanged(LightSwitchApplication.Customer e)
@@ -724,12 +724,12 @@ namespace LightSwitchApplication
                 
                 private static string _Region_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Region;
+                    return d.ImplementationEntity.Region;
                 }
                 
                 private static void _Region_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Region = v;
+                    d.ImplementationEntity.Region = v;
                 }
                 
                 private static void _Region_OnValueChanged(LightSwitchApplication.Customer e)
@@ -752,12 +752,12 @@ namespace LightSwitchApplication
                 
                 private static string _PostalCode_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).PostalCode;
+                    return d.ImplementationEntity.PostalCode;
                 }
                 
                 private static void _PostalCode_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).PostalCode = v;
+                    d.ImplementationEntity.PostalCode = v;
                 }
                 
                 private static void _PostalCode_OnValueChanged(LightSwitchApplication.Customer e)
@@ -780,12 +780,12 @@ namespace LightSwitchApplication
                 
                 private static string _Country_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Country;
+                    return d.ImplementationEntity.Country;
                 }
                 
                 private static void _Country_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Country = v;
+                    d.ImplementationEntity.Country = v;
                 }
                 
                 private static void _Country_OnValueChanged(LightSwitchApplication.Customer e)
@@ -808,12 +808,12 @@ namespace LightSwitchApplication
                 
                 private static string _Phone_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Phone;
+                    return d.ImplementationEntity.Phone;
                 }
                 
                 private static void _Phone_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Phone = v;
+                    d.ImplementationEntity.Phone = v;
                 }
                 
                 private static void _Phone_OnValueChanged(LightSwitchApplication.Customer e)
@@ -836,12 +836,12 @@ namespace LightSwitchApplication
                 
                 private static string _Fax_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Fax;
+                    return d.ImplementationEntity.Fax;
                 }
                 
                 private static void _Fax_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Fax = v;
+                    d.ImplementationEntity.Fax = v;
                 }
                 
                 private static void _Fax_OnValueChanged(LightSwitchApplication.Customer e)
@@ -860,7 +860,7 @@ namespace LightSwitchApplication
                 
                 private static System.Collections.IEnumerable _Orders_GetEntityCollection(Customer.DetailsClass d)
                 {
-                    return ((Customer.DetailsClass.IImplementation)(d.ImplementationEntity)).Orders;
+                    return d.ImplementationEntity.Orders;
                 }
             }
             
